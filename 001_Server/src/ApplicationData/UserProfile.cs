@@ -8,9 +8,7 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Server.Rules;
     using Microsoft.LightSwitch.Threading;
-    using Microsoft.LightSwitch.Validation.Server;
 
     #region Entities
 

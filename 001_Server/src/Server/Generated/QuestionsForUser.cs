@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Microsoft.LightSwitch.BusinessDataTypes;
 using Microsoft.LightSwitch.Server;
 using Microsoft.LightSwitch;
 

@@ -2,7 +2,6 @@ using LightSwitchApplication.Implementation;
 using System;
 using System.Web;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Web.Configuration;
 using System.Data.Objects.DataClasses;
 using System.Data.Objects;
