@@ -221,6 +221,10 @@ namespace Microsoft.LightSwitch.Security.Server
     using System.Collections.Generic;
     using System.Configuration;
     using System.Linq;
+    using System.Security.Principal;
+    using System.Text;
+    using System.Web;
+    using Microsoft.LightSwitch.Framework.Server;
 
     /// <summary>Sign-in stand-in: the users, passwords and permissions listed in the application's
     /// configuration, each as &lt;add key="user:NAME" value="PASSWORD;PERMISSION,PERMISSION" /&gt;.</summary>
@@ -233,13 +237,49 @@ namespace Microsoft.LightSwitch.Security.Server
             return ConfigurationManager.AppSettings.AllKeys.Where(k => k.StartsWith("user:", StringComparison.Ordinal))
                 .Select(k => new[] { k.Substring(5) }.Concat(ConfigurationManager.AppSettings[k].Split(';', ',')).ToArray());
         }
+
+        /// <summary>The user that HTTP Basic credentials sign in, or an anonymous one.</summary>
+        internal static IPrincipal Principal(string authorization)
+        {
+            string[] credentials = new[] { "", "" };
+            if (authorization != null && authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                credentials = Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6).Trim())).Split(new[] { ':' }, 2);
+            }
+            string[] user = Users().FirstOrDefault(u => credentials.Length == 2 && u[0] == credentials[0] && u[1] == credentials[1]);
+            return user == null
+                ? new GenericPrincipal(new GenericIdentity(""), new string[0])
+                : new GenericPrincipal(new GenericIdentity(user[0], "Basic"), user.Skip(2).ToArray());
+        }
     }
 
+    /// <summary>Sign-in stand-in for LightSwitch's forms authentication: signs in each request's user
+    /// from its HTTP Basic credentials; without valid ones the request stays anonymous.</summary>
+    public sealed class BasicAuthenticationModule : IHttpModule
+    {
+        public void Init(HttpApplication application)
+        {
+            application.AuthenticateRequest += (sender, e) => application.Context.User = SignIn.Principal(application.Request.Headers["Authorization"]);
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+
+    /// <summary>The permissions of the application, readable with SecurityAdministration.</summary>
     public sealed class SecurityData
     {
         public IEnumerable<Permission> Permissions
         {
-            get { return new[] { SignIn.SecurityAdministration }.Concat(SignIn.Users().SelectMany(u => u.Skip(2))).Where(p => p != "").Distinct().Select(p => new Permission(p)).ToList(); }
+            get
+            {
+                if (!ServerApplicationHost.CurrentUser.HasPermission(SignIn.SecurityAdministration))
+                {
+                    throw new UnauthorizedAccessException("Reading the permissions needs " + SignIn.SecurityAdministration + ".");
+                }
+                return new[] { SignIn.SecurityAdministration }.Concat(SignIn.Users().SelectMany(u => u.Skip(2))).Where(p => p != "").Distinct().Select(p => new Permission(p)).ToList();
+            }
         }
     }
 }
