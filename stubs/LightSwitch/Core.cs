@@ -11,7 +11,6 @@ namespace Microsoft.LightSwitch
     public interface IDataService
     {
         DataServiceDetails Details { get; }
-        void SaveChanges();
     }
 
     public interface IDataWorkspace

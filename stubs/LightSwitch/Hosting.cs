@@ -173,7 +173,6 @@ namespace Microsoft.LightSwitch.Framework.Server
 namespace Microsoft.LightSwitch.Security.Server
 {
     using System.Collections.Generic;
-    using System.Linq;
     using System.Security.Principal;
 
     /// <summary>Sign-in stand-in: the user of a context, from the signed-in principal; permissions are
