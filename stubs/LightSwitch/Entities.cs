@@ -186,23 +186,16 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : EntityPropertyEntry<TEntity, TDetails>
         {
-            internal readonly Action<TEntity, EntityValidationResultsBuilder> ValidateValue;
             internal readonly Func<TDetails, TValue> GetImplementationValue;
             internal readonly Action<TDetails, TValue> SetImplementationValue;
             internal readonly Action<TEntity> OnValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
-                : base(name)
+                : base(name, validate)
             {
-                ValidateValue = validate;
                 GetImplementationValue = getImplementationValue;
                 SetImplementationValue = setImplementationValue;
                 OnValueChanged = onValueChanged;
-            }
-
-            internal override void Validate(TEntity entity, EntityValidationResultsBuilder results)
-            {
-                ValidateValue(entity, results);
             }
 
             internal override object CreateItem()
@@ -222,25 +215,18 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : EntityPropertyEntry<TEntity, TDetails>
         {
-            internal readonly Action<TEntity, EntityValidationResultsBuilder> ValidateValue;
             internal readonly Func<TDetails, IEntityImplementation> GetCoreImplementationValue;
             internal readonly Func<TDetails, TValue> GetImplementationValue;
             internal readonly Action<TDetails, TValue> SetImplementationValue;
             internal readonly Action<TEntity> OnValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, IEntityImplementation> getCoreImplementationValue, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TDetails> refresh, Action<TEntity> onValueChanged)
-                : base(name)
+                : base(name, validate)
             {
-                ValidateValue = validate;
                 GetCoreImplementationValue = getCoreImplementationValue;
                 GetImplementationValue = getImplementationValue;
                 SetImplementationValue = setImplementationValue;
                 OnValueChanged = onValueChanged;
-            }
-
-            internal override void Validate(TEntity entity, EntityValidationResultsBuilder results)
-            {
-                ValidateValue(entity, results);
             }
 
             internal override object CreateItem()
@@ -288,17 +274,9 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : EntityPropertyEntry<TEntity, TDetails>
         {
-            internal readonly Action<TEntity, EntityValidationResultsBuilder> ValidateValue;
-
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Action<TEntity> onValueChanged)
-                : base(name)
+                : base(name, validate)
             {
-                ValidateValue = validate;
-            }
-
-            internal override void Validate(TEntity entity, EntityValidationResultsBuilder results)
-            {
-                ValidateValue(entity, results);
             }
 
             internal override object CreateItem()
@@ -378,16 +356,23 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
-        protected EntityPropertyEntry(string name)
+        private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
+
+        protected EntityPropertyEntry(string name, Action<TEntity, EntityValidationResultsBuilder> validate = null)
         {
             Name = name;
+            this.validate = validate;
             EntityDetails<TEntity, TDetails>.PropertyEntries.Add(this);
         }
 
         public string Name { get; private set; }
 
-        internal virtual void Validate(TEntity entity, EntityValidationResultsBuilder results)
+        internal void Validate(TEntity entity, EntityValidationResultsBuilder results)
         {
+            if (validate != null)
+            {
+                validate(entity, results);
+            }
         }
 
         internal abstract object CreateItem();

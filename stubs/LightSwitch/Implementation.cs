@@ -121,15 +121,8 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 foreach (Tracked row in changes.Select(Find))
                 {
                     row.Entity.GetType().GetProperty("RowVersion").SetValue(row.Entity, BitConverter.GetBytes(++rowVersion), null);
-                    foreach (PropertyInfo reference in Edm.References(row.Entity.GetType()))
-                    {
-                        object target = reference.GetValue(row.Entity, null);
-                        if (target != null)
-                        {
-                            row.Entity.GetType().GetProperty(Edm.ForeignKey(reference)).SetValue(row.Entity, Edm.Key(target), null);
-                        }
-                    }
-                    row.Original = Edm.Snapshot(row.Entity);
+                    row.Original = Current(row.Entity);
+                    Fill(row.Entity, row.Original);
                     string keyName = Edm.KeyProperty(row.Entity.GetType()).Name;
                     List<Dictionary<string, object>> stored = RowsOf(row.Set.Name);
                     stored.RemoveAll(r => Equals(r[keyName], row.Original[keyName]));
@@ -146,10 +139,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 foreach (Dictionary<string, object> row in RowsOf(set.Name))
                 {
                     IEntityImplementation entity = (IEntityImplementation)CreateObject(type);
-                    foreach (KeyValuePair<string, object> value in row)
-                    {
-                        type.GetProperty(value.Key).SetValue(entity, value.Value, null);
-                    }
+                    Fill(entity, row);
                     Track(entity, set);
                 }
             }
@@ -200,6 +190,14 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 }
             }
             return values;
+        }
+
+        private static void Fill(IEntityImplementation entity, Dictionary<string, object> values)
+        {
+            foreach (KeyValuePair<string, object> value in values)
+            {
+                entity.GetType().GetProperty(value.Key).SetValue(entity, value.Value, null);
+            }
         }
 
         internal static bool Same(Dictionary<string, object> values, Dictionary<string, object> original)

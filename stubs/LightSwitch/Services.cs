@@ -326,7 +326,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
-    public abstract class DataServicePropertySet<TDataService, TDetails>
+    /// <summary>The property or method set of a data service's details: its items by entry.</summary>
+    public abstract class DataServiceItemSet<TDataService, TDetails>
         where TDataService : DataService<TDataService, TDetails>
         where TDetails : DataServiceDetails<TDataService, TDetails>, new()
     {
@@ -338,16 +339,16 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
-    public abstract class DataServiceMethodSet<TDataService, TDetails>
+    public abstract class DataServicePropertySet<TDataService, TDetails> : DataServiceItemSet<TDataService, TDetails>
         where TDataService : DataService<TDataService, TDetails>
         where TDetails : DataServiceDetails<TDataService, TDetails>, new()
     {
-        internal TDetails Details;
+    }
 
-        protected object GetItem(DataServiceEntry<TDataService, TDetails> entry)
-        {
-            return entry.CreateItem(Details);
-        }
+    public abstract class DataServiceMethodSet<TDataService, TDetails> : DataServiceItemSet<TDataService, TDetails>
+        where TDataService : DataService<TDataService, TDetails>
+        where TDetails : DataServiceDetails<TDataService, TDetails>, new()
+    {
     }
 
     /// <summary>An invocation of a generated X_Single / X_SingleOrDefault query: the row of set X with the given key.</summary>
