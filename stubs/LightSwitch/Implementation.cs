@@ -131,19 +131,21 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             }
         }
 
+        /// <summary>Reads the stored rows that this context does not track yet: it may save or add rows before its first query.</summary>
         private void Load()
         {
+            List<Tracked> loadedRows = new List<Tracked>();
             foreach (IEntitySet set in DataService.Details.Sets.Values)
             {
                 Type type = ImplementationType(set);
-                foreach (Dictionary<string, object> row in RowsOf(set.Name))
+                foreach (Dictionary<string, object> row in RowsOf(set.Name).Where(r => Find(set, r[Edm.KeyProperty(type).Name]) == null))
                 {
                     IEntityImplementation entity = (IEntityImplementation)CreateObject(type);
                     Fill(entity, row);
-                    Track(entity, set);
+                    loadedRows.Add(Track(entity, set));
                 }
             }
-            foreach (Tracked row in tracked.ToList())
+            foreach (Tracked row in loadedRows)
             {
                 foreach (PropertyInfo reference in Edm.References(row.Entity.GetType()))
                 {

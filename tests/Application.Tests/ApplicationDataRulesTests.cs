@@ -75,6 +75,26 @@ namespace Application.Tests
         }
 
         [Fact]
+        public void AContextThatSavesOrAddsRowsBeforeItsFirstQueryReadsEachRowOnce()
+        {
+            int questionId;
+            using (ServerApplicationContext context = ServerApplicationContext.CreateContext())
+            {
+                ApplicationData data = context.DataWorkspace.ApplicationData;
+                SurveyQuestion question = AddQuestion(data, "Saved first?");
+                data.SaveChanges();
+                Assert.Same(question, data.SurveyQuestions.GetQuery().Execute().Single(q => q.Question == "Saved first?"));
+                questionId = question.Id;
+            }
+            using (ServerApplicationContext context = ServerApplicationContext.CreateContext())
+            {
+                ApplicationData data = context.DataWorkspace.ApplicationData;
+                AddQuestion(data, "Added first?");
+                Assert.Equal("Saved first?", data.SurveyQuestions_Single(questionId).Question);
+            }
+        }
+
+        [Fact]
         public void BothEndsOfAReferenceFollowItWhenItMoves()
         {
             int answerId, fromId, toId;
