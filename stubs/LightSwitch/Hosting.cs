@@ -234,7 +234,8 @@ namespace Microsoft.LightSwitch.Security.Server
         internal static IEnumerable<string[]> Users()
         {
             return ConfigurationManager.AppSettings.AllKeys.Where(k => k.StartsWith("user:", StringComparison.Ordinal))
-                .Select(k => new[] { k.Substring(5) }.Concat(ConfigurationManager.AppSettings[k].Split(';', ',')).ToArray());
+                .Select(k => new[] { k.Substring(5) }.Concat(ConfigurationManager.AppSettings[k].Split(new[] { ';' }, 2)).ToArray())
+                .Select(u => u.Take(2).Concat(u.Skip(2).SelectMany(permissions => permissions.Split(','))).ToArray());
         }
 
         /// <summary>The user that HTTP Basic credentials sign in, or an anonymous one.</summary>

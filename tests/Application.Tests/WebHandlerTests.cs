@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Security.Principal;
+using System.Threading;
 using System.Web;
 using System.Web.Hosting;
 using LightSwitchApplication;
@@ -10,7 +11,7 @@ using Xunit;
 
 namespace Application.Tests
 {
-    /// <summary>The site (its Web.config and the built assemblies) hosted by ASP.NET in its own
+    /// <summary>The site (its Web.config with one more user, GetIsAdmin.ashx and the built assemblies) hosted by ASP.NET in its own
     /// application domain; the handlers and the read-backs run there.</summary>
     public sealed class Site : MarshalByRefObject
     {
@@ -22,7 +23,9 @@ namespace Application.Tests
             {
                 File.Copy(assembly, Path.Combine(root, "bin", Path.GetFileName(assembly)));
             }
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site", "Web.config"), Path.Combine(root, "Web.config"));
+            File.WriteAllText(Path.Combine(root, "Web.config"), File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site", "Web.config"))
+                .Replace("<appSettings>", "<appSettings><add key=\"user:hal\" value=\"hal,9000;LightSwitchApplication:ViewResults\" />"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site", "Web", "GetIsAdmin.ashx"), Path.Combine(root, "GetIsAdmin.ashx"));
             return (Site)ApplicationHost.CreateApplicationHost(typeof(Site), "/", root);
         });
 
@@ -50,6 +53,39 @@ namespace Application.Tests
             return reply.ToString();
         }
 
+        /// <summary>Requests the page through the site's pipeline, its sign-in included, with HTTP Basic credentials.</summary>
+        public string Request(string page, string credentials)
+        {
+            StringWriter reply = new StringWriter();
+            SignedInRequest request = new SignedInRequest(page, reply, "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(credentials)));
+            HttpRuntime.ProcessRequest(request);
+            request.Done.WaitOne();
+            return reply.ToString();
+        }
+
+        private sealed class SignedInRequest : SimpleWorkerRequest
+        {
+            internal readonly ManualResetEvent Done = new ManualResetEvent(false);
+            private readonly string authorization;
+
+            internal SignedInRequest(string page, TextWriter reply, string authorization)
+                : base(page, "", reply)
+            {
+                this.authorization = authorization;
+            }
+
+            public override string GetKnownRequestHeader(int index)
+            {
+                return index == HeaderAuthorization ? authorization : base.GetKnownRequestHeader(index);
+            }
+
+            public override void EndOfRequest()
+            {
+                base.EndOfRequest();
+                Done.Set();
+            }
+        }
+
         /// <summary>The FirstName, EmailAddress and TimeZone of each profile of the user, read back as the handlers read them.</summary>
         public string[] Profiles(string userName)
         {
@@ -70,6 +106,13 @@ namespace Application.Tests
         {
             Assert.Equal("{\"" + SecurityAdministration + "\":true,\"LightSwitchApplication:ViewResults\":true}", Site.Current.Run("GetIsAdmin", "admin", new[] { SecurityAdministration, "LightSwitchApplication:ViewResults" }, ""));
             Assert.Equal("{\"" + SecurityAdministration + "\":false,\"LightSwitchApplication:ViewResults\":true}", Site.Current.Run("GetIsAdmin", "alice", new[] { "LightSwitchApplication:ViewResults" }, ""));
+        }
+
+        [Fact]
+        public void GetIsAdminSignsInAUserWhosePasswordHoldsACommaWithThatPasswordAlone()
+        {
+            Assert.Equal("{\"" + SecurityAdministration + "\":false,\"LightSwitchApplication:ViewResults\":true}", Site.Current.Request("GetIsAdmin.ashx", "hal:hal,9000"));
+            Assert.Equal("{}", Site.Current.Request("GetIsAdmin.ashx", "hal:hal"));
         }
 
         [Fact]
