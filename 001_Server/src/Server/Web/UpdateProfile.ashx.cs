@@ -31,13 +31,13 @@ public class UpdateProfile : IHttpHandler
                 LightBulbStatus = Convert.ToString(context.Request.Params["LightBulbStatus"]);
 
                 string strCurrentUserName = dataWorkspace.Application.User.Name;
-                var usErrorRow = from o in dataWorkspace.DataWorkspace.ApplicationData.UserProfiles.GetQuery().Execute()
+                var userRow = from o in dataWorkspace.DataWorkspace.ApplicationData.UserProfiles.GetQuery().Execute()
                       .Where(profile => profile.UserName == strCurrentUserName)
                                  select o;
 
                 LightSwitchApplication.UserProfile User_Profile;
 
-                User_Profile = usErrorRow.FirstOrDefault();
+                User_Profile = userRow.FirstOrDefault();
 
                 if (User_Profile != null)
                 {
