@@ -282,7 +282,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<SurveyResult, DetailsClass>)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -290,7 +290,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<SurveyResult, DetailsClass>)(base.Methods));
+                    return base.Methods;
                 }
             }
             
@@ -298,7 +298,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((SurveyResult.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             

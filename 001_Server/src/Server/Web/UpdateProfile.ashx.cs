@@ -18,7 +18,6 @@ public class UpdateProfile : IHttpHandler
         string LastName;
         string EmailAddress;
         string TimeZone;
-        string LightBulbStatus;
 
         using (var dataWorkspace = ServerApplicationContext.CreateContext())
         {
@@ -28,7 +27,6 @@ public class UpdateProfile : IHttpHandler
                 LastName = Convert.ToString(context.Request.Params["LastName"]);
                 EmailAddress = Convert.ToString(context.Request.Params["EmailAddress"]);
                 TimeZone = Convert.ToString(context.Request.Params["TimeZone"]);
-                LightBulbStatus = Convert.ToString(context.Request.Params["LightBulbStatus"]);
 
                 string strCurrentUserName = dataWorkspace.Application.User.Name;
                 var userRow = from o in dataWorkspace.DataWorkspace.ApplicationData.UserProfiles.GetQuery().Execute()

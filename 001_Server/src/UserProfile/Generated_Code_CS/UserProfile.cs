@@ -51,7 +51,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace)(object)((ObjectWithDetails<EntitySet<UserProfile>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<UserProfile>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<UserProfile, UserProfile.DetailsClass>)Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)((ObjectWithDetails<EntitySet<UserProfile>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<UserProfile>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<UserProfile, UserProfile.DetailsClass>)Details).EntitySet).Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -201,12 +201,12 @@ namespace LightSwitchApplication
 
             private static int _Id_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.Id;
+                return d.ImplementationEntity.Id;
             }
 
             private static void _Id_SetImplementationValue(DetailsClass d, int v)
             {
-                ((DetailsClass)d).ImplementationEntity.Id = v;
+                d.ImplementationEntity.Id = v;
             }
 
             private static void _Id_OnValueChanged(UserProfile e)
@@ -237,12 +237,12 @@ namespace LightSwitchApplication
 
             private static byte[] _RowVersion_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.RowVersion;
+                return d.ImplementationEntity.RowVersion;
             }
 
             private static void _RowVersion_SetImplementationValue(DetailsClass d, byte[] v)
             {
-                ((DetailsClass)d).ImplementationEntity.RowVersion = v;
+                d.ImplementationEntity.RowVersion = v;
             }
 
             private static void _RowVersion_OnValueChanged(UserProfile e)
@@ -273,12 +273,12 @@ namespace LightSwitchApplication
 
             private static string _UserName_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.UserName;
+                return d.ImplementationEntity.UserName;
             }
 
             private static void _UserName_SetImplementationValue(DetailsClass d, string v)
             {
-                ((DetailsClass)d).ImplementationEntity.UserName = v;
+                d.ImplementationEntity.UserName = v;
             }
 
             private static void _UserName_OnValueChanged(UserProfile e)
@@ -309,12 +309,12 @@ namespace LightSwitchApplication
 
             private static string _FirstName_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.FirstName;
+                return d.ImplementationEntity.FirstName;
             }
 
             private static void _FirstName_SetImplementationValue(DetailsClass d, string v)
             {
-                ((DetailsClass)d).ImplementationEntity.FirstName = v;
+                d.ImplementationEntity.FirstName = v;
             }
 
             private static void _FirstName_OnValueChanged(UserProfile e)
@@ -345,12 +345,12 @@ namespace LightSwitchApplication
 
             private static string _LastName_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.LastName;
+                return d.ImplementationEntity.LastName;
             }
 
             private static void _LastName_SetImplementationValue(DetailsClass d, string v)
             {
-                ((DetailsClass)d).ImplementationEntity.LastName = v;
+                d.ImplementationEntity.LastName = v;
             }
 
             private static void _LastName_OnValueChanged(UserProfile e)
@@ -381,12 +381,12 @@ namespace LightSwitchApplication
 
             private static string _EmailAddress_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.EmailAddress;
+                return d.ImplementationEntity.EmailAddress;
             }
 
             private static void _EmailAddress_SetImplementationValue(DetailsClass d, string v)
             {
-                ((DetailsClass)d).ImplementationEntity.EmailAddress = v;
+                d.ImplementationEntity.EmailAddress = v;
             }
 
             private static void _EmailAddress_OnValueChanged(UserProfile e)
@@ -417,12 +417,12 @@ namespace LightSwitchApplication
 
             private static string _TimeZone_GetImplementationValue(DetailsClass d)
             {
-                return ((DetailsClass)d).ImplementationEntity.TimeZone;
+                return d.ImplementationEntity.TimeZone;
             }
 
             private static void _TimeZone_SetImplementationValue(DetailsClass d, string v)
             {
-                ((DetailsClass)d).ImplementationEntity.TimeZone = v;
+                d.ImplementationEntity.TimeZone = v;
             }
 
             private static void _TimeZone_OnValueChanged(UserProfile e)

@@ -34,7 +34,6 @@ namespace LightSwitchApplication
                 base(entitySet)
         {
             global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass>.Initialize(this);
-            return;
         }
         #endregion
 
@@ -231,9 +230,6 @@ namespace LightSwitchApplication
             
             private static void __QuestionDetailForUser_Created(global::LightSwitchApplication.QuestionDetailForUser e)
             {
-                
-                
-                return;
             }
             
             private static bool __QuestionDetailForUser_AllowSaveWithErrors(global::LightSwitchApplication.QuestionDetailForUser e)
@@ -284,8 +280,6 @@ namespace LightSwitchApplication
             
             public DetailsClass() : base()
             {
-                
-                return;
             }
             #endregion
             #region IEntityObjectDetails
@@ -320,7 +314,6 @@ namespace LightSwitchApplication
                 
                 public PropertySet() : base()
                 {
-                    return;
                 }
                 #endregion
                 
@@ -394,7 +387,6 @@ namespace LightSwitchApplication
                 
                 public PropertySetProperties()
                 {
-                    return;
                 }
                 
                 #endregion
@@ -452,8 +444,6 @@ namespace LightSwitchApplication
 
                 private static void _QuestionId_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.Int32 _QuestionId_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -468,8 +458,6 @@ namespace LightSwitchApplication
 
                 private static void _QuestionId_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _SurveyId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.Int32>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -489,8 +477,6 @@ namespace LightSwitchApplication
 
                 private static void _SurveyId_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.Int32 _SurveyId_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -505,8 +491,6 @@ namespace LightSwitchApplication
 
                 private static void _SurveyId_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _Question_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -526,8 +510,6 @@ namespace LightSwitchApplication
 
                 private static void _Question_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _Question_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -542,8 +524,6 @@ namespace LightSwitchApplication
 
                 private static void _Question_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _UserName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -563,8 +543,6 @@ namespace LightSwitchApplication
 
                 private static void _UserName_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _UserName_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -579,8 +557,6 @@ namespace LightSwitchApplication
 
                 private static void _UserName_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _Choice1_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -600,8 +576,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice1_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _Choice1_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -616,8 +590,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice1_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _Choice2_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -637,8 +609,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice2_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _Choice2_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -653,8 +623,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice2_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _Choice3_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -674,8 +642,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice3_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _Choice3_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -690,8 +656,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice3_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _Choice4_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -711,8 +675,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice4_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _Choice4_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -727,8 +689,6 @@ namespace LightSwitchApplication
 
                 private static void _Choice4_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _SelectedChoice_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.Nullable<System.Int32>>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -748,8 +708,6 @@ namespace LightSwitchApplication
 
                 private static void _SelectedChoice_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.Nullable<System.Int32> _SelectedChoice_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -764,8 +722,6 @@ namespace LightSwitchApplication
 
                 private static void _SelectedChoice_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
 
                 private static void _Comments_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.QuestionDetailForUser, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass, System.String>.Data> c, global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d, object sf)
@@ -785,8 +741,6 @@ namespace LightSwitchApplication
 
                 private static void _Comments_Validate(global::LightSwitchApplication.QuestionDetailForUser e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
-
-                    return;
                 }
 
                 private static global::System.String _Comments_GetImplementationValue(global::LightSwitchApplication.QuestionDetailForUser.DetailsClass d)
@@ -801,8 +755,6 @@ namespace LightSwitchApplication
 
                 private static void _Comments_OnValueChanged(global::LightSwitchApplication.QuestionDetailForUser e)
                 {
-
-                    return;
                 }
                 #endregion
             }
