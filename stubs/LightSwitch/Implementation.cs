@@ -138,7 +138,8 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             foreach (IEntitySet set in DataService.Details.Sets.Values)
             {
                 Type type = ImplementationType(set);
-                foreach (Dictionary<string, object> row in RowsOf(set.Name).Where(r => Find(set, r[Edm.KeyProperty(type).Name]) == null))
+                string keyName = Edm.KeyProperty(type).Name;
+                foreach (Dictionary<string, object> row in RowsOf(set.Name).Where(r => Find(set, r[keyName]) == null))
                 {
                     IEntityImplementation entity = (IEntityImplementation)CreateObject(type);
                     Fill(entity, row);
